@@ -27,8 +27,7 @@ namespace MouseGetPostionTestDemo {
 
         public string Format(string format, object arg, System.IFormatProvider formatProvider) {
             if (arg != null) {
-                if (arg is double) {
-                    var val = (double)arg;
+                if (arg is double val) {
                     // The first double is X and switches the state to Right. Every later double is
                     // treated as Y, so X=12.345, Y=40 gives "( 12.35 , 40.00 )".
                     if (type == TypeEnum.Left) {
@@ -39,10 +38,10 @@ namespace MouseGetPostionTestDemo {
                         return val.ToString("F2") + " )";
                     }
                 }
-                else if (arg is char) {
+                else if (arg is char separator) {
                     // This pads the separator character that Point puts between the two
                     // coordinates.
-                    return " " + ((char)arg).ToString() + " ";
+                    return " " + separator + " ";
                 }
             }
             // Any argument other than a double or a char comes out as an empty string.
